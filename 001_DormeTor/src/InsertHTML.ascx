@@ -1,0 +1,1 @@
+<%@ Control Inherits="DormeTor.InsertHTML" %><%= HTMLCode %>

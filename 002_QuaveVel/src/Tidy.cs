@@ -33,8 +33,8 @@ namespace QuaveVel
             // Stores the native return code as text, so ErrorValue reads "0" or another number
             // after a run and an empty string before any run.
             error = iRetVal.ToString();
-            // Returns true whatever the native code was; callers must check ErrorValue.
-            return true;
+            // Returns true when tidy wrote the output: 0 (clean) or 1 (warnings only).
+            return iRetVal == 0 || iRetVal == 1;
 
         }
 
